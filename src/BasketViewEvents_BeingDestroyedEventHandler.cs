@@ -1,0 +1,7 @@
+using System.Runtime.InteropServices;
+
+namespace IXRONIA
+{
+    [ComVisible(false)]
+    public delegate void BasketViewEvents_BeingDestroyedEventHandler();
+}

@@ -1,0 +1,7 @@
+namespace IXRONIA
+{
+    public enum ConfigProfileManagerFlags
+    {
+        cpmfImportInteractive = 4
+    }
+}
