@@ -408,6 +408,10 @@ namespace IXRONIA
     [DispId(262)]
     [return: MarshalAs(UnmanagedType.Struct)]
     public virtual extern object GetEffectiveCatalogLanguages();
+    
+    public virtual extern event LocaleEvents_ProductDataLanguagesChangedEventHandler ProductDataLanguagesChanged;
+    
+    public virtual extern event LocaleEvents_CatalogLanguagesChangedEventHandler CatalogLanguagesChanged;
   }
   /// <summary>
   /// Locale change events.

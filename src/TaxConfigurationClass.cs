@@ -29,5 +29,7 @@ namespace IXRONIA
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x106)]
         public virtual extern TaxScheme GetDefaultTaxScheme([In, MarshalAs(UnmanagedType.BStr)] string pSchemeId);
+        public virtual extern event TaxConfigurationEvents_CurrentTaxSchemeChangedEventHandler CurrentTaxSchemeChanged;
+        public virtual extern event TaxConfigurationEvents_TaxRateChangedEventHandler TaxRateChanged;
     }
 }

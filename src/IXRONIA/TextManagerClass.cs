@@ -53,4 +53,8 @@ public class TextManagerClass : _TextManager, TextManager, TextManagerEvents_Eve
         [In][MarshalAs(UnmanagedType.BStr)] string pLang);
 
     #endregion
+
+    public virtual extern event TextManagerEvents_TextVisibilityChangedEventHandler TextVisibilityChanged;
+
+    public virtual extern event TextManagerEvents_TextChangedEventHandler TextChanged;
 }

@@ -6,15 +6,9 @@ namespace IXRONIA
 {
     #region Interfaces
 
-    [ComImport,
-    Guid("823F207C-5CD0-11D6-80CE-0050FC405E91"),
-    InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
-    public interface IEComProxyFactory
+    [ComImport, Guid("4B57BEEF-4570-4A68-8A27-8EA206F9F5EC"), CoClass(typeof(ProxyFactoryClass))]
+    public interface ProxyFactory : IEComProxyFactory
     {
-        void Initialize([In] IntPtr pEaiApp);
-        void GetPackageManagerProxy([In] IntPtr pEaiPkgMng, [Out, MarshalAs(UnmanagedType.Interface)] out PackageManager pComPkgMng);
-        void GetBasketProxy([In] IntPtr pEaiBasket, [Out, MarshalAs(UnmanagedType.Interface)] out Basket pComBasket);
-        void GetProjectManagerProxy([In] IntPtr pEaiProjMng, [Out, MarshalAs(UnmanagedType.Interface)] out ProjectManager pComProjMng);
     }
 
     [ComImport, Guid("D2CE668D-35DA-45A0-9FD2-8F6568B8F402"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]

@@ -1,0 +1,14 @@
+namespace IXRONIA
+{
+    public interface BasketView
+    {
+    }
+
+    public interface BasketViewConfig
+    {
+    }
+
+    public enum ViewDisplayMode
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace IXRONIA
+{
+    public interface DomElement
+    {
+    }
+
+    public interface DomDocument
+    {
+    }
+}

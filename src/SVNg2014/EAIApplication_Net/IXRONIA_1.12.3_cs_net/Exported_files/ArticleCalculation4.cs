@@ -1,0 +1,14 @@
+namespace IXRONIA
+{
+    public interface ArticleCalculation
+    {
+    }
+
+    public interface ArticleCalculation4 : ArticleCalculation
+    {
+    }
+
+    public interface ArticleGroupCalculation
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace IXRONIA {
+	public interface Basket {
+	}
+
+	public interface Basket5 : Basket {
+	}
+}
