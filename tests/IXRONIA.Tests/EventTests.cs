@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Runtime.InteropServices.ComTypes;
 using IXRONIA;
 using IXRONIA.Stubs;
 using Xunit;
@@ -217,13 +218,21 @@ namespace IXRONIA.Tests
             Assert.Equal(new[] { "second Kitchen", "first Kitchen" }, m_log);
         }
 
-        [Fact]
-        public void DisposingTheProviderUnadvisesEverySink()
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void DisposingTheProviderUnadvisesEverySink(bool applicationDroppedOne)
         {
             var app = new EventSource(typeof(TextManagerEvents));
             var events = app.Cast<TextManagerEvents_Event>();
             events.TextChanged += (item, textId, lang) => m_log.Add("Changed " + textId);
             events.TextVisibilityChanged += (item, textId) => m_log.Add("Visibility " + textId);
+            if (applicationDroppedOne)
+            {
+                Guid riid = typeof(TextManagerEvents).GUID;
+                app.FindConnectionPoint(ref riid, out IConnectionPoint point);
+                point.Unadvise(1);
+            }
 
             ((IDisposable)events).Dispose();
             app.Raise<TextManagerEvents>(sink =>

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
 
 namespace IXRONIA
@@ -63,7 +64,13 @@ namespace IXRONIA
                 }
                 foreach (TSinkHelper helper in m_aEventSinkHelpers)
                 {
-                    m_ConnectionPoint.Unadvise(Cookie(helper));
+                    try
+                    {
+                        m_ConnectionPoint.Unadvise(Cookie(helper));
+                    }
+                    catch (COMException)
+                    {
+                    }
                 }
                 m_ConnectionPoint = null;
                 m_aEventSinkHelpers = null;
