@@ -1,0 +1,10 @@
+namespace IXRONIA
+{
+    public enum BskInsertType
+    {
+        bitUndef,
+        bitArticle,
+        bitFolder,
+        bitPaste
+    }
+}

@@ -1,0 +1,12 @@
+namespace IXRONIA
+{
+    public enum BskTMColumnId
+    {
+        tmCIdUndef,
+        tmCIdId,
+        tmCIdName,
+        tmCIdLang,
+        tmCIdText,
+        tmCIdVis
+    }
+}

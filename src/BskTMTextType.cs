@@ -1,0 +1,11 @@
+namespace IXRONIA
+{
+    public enum BskTMTextType
+    {
+        tmTTUndef,
+        tmTTShort,
+        tmTTLong,
+        tmTTVariant,
+        tmTTApp
+    }
+}

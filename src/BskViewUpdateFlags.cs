@@ -1,0 +1,7 @@
+namespace IXRONIA
+{
+    public enum BskViewUpdateFlags
+    {
+        bvuFlagAlways = 1
+    }
+}

@@ -1,0 +1,11 @@
+namespace IXRONIA
+{
+    public enum CalcEntryState
+    {
+        cesEmpty,
+        cesRdOnly,
+        cesRdWr,
+        cesEdited,
+        cesEmptyRdOnly
+    }
+}

@@ -1,0 +1,12 @@
+namespace IXRONIA
+{
+
+    public enum DescrType
+    {
+        dtDefault,
+        dtShort,
+        dtLong,
+        dtFeatures,
+        dtExtra
+    }
+}

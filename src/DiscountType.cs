@@ -1,0 +1,15 @@
+namespace IXRONIA
+{
+
+    public enum DiscountType
+    {
+        dctUndef,
+        dctVendor,
+        dctStandard,
+        dctAddCharge,
+        dctStandardVis,
+        dctAddChargeVis,
+        dctHdrDiscount,
+        dctHdrAddCharge
+    }
+}

@@ -1,0 +1,4 @@
+namespace IXRONIA
+{
+    public enum PropState { psUndef, psInactive, psActive }
+}

@@ -1,0 +1,4 @@
+namespace IXRONIA
+{
+    public enum PropType { ptUndef, ptBool, ptInt, ptFloat, ptString, ptChoice, ptMultiChoice }
+}

@@ -1,0 +1,16 @@
+namespace IXRONIA
+{
+	public enum RoundingMode
+	{
+		rmUndef,
+		rmNone,
+		rmDefault,
+		rmUp,
+		rmDown,
+		rmCeiling,
+		rmFloor,
+		rmHalfUp,
+		rmHalfDown,
+		rmHalfEven,
+	}
+}

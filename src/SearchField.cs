@@ -1,0 +1,9 @@
+namespace IXRONIA
+{
+	public enum SearchField
+	{
+		sfUndef,
+		sfArtNumber,
+		sfArtText,
+	}
+}

@@ -1,0 +1,10 @@
+namespace IXRONIA
+{
+	public enum SwedishRoundingBegin
+	{
+		srbUndef,
+		srbNone,
+		srbSingleSalesPrice,
+		srbTotalPositionNetPrice,
+	}
+}
