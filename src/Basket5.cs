@@ -1,7 +1,4 @@
 namespace IXRONIA {
-	public interface Basket {
-	}
-
 	public interface Basket5 : Basket {
 	}
 }

@@ -1,14 +1,6 @@
 namespace IXRONIA
 {
-    public interface BasketView
-    {
-    }
-
     public interface BasketViewConfig
-    {
-    }
-
-    public enum ViewDisplayMode
     {
     }
 }

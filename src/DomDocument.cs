@@ -1,9 +1,5 @@
 namespace IXRONIA
 {
-    public interface DomElement
-    {
-    }
-
     public interface DomDocument
     {
     }

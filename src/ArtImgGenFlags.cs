@@ -1,0 +1,6 @@
+namespace IXRONIA
+{
+    public enum ArtImgGenFlags
+    {
+    }
+}

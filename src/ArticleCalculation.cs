@@ -1,0 +1,6 @@
+namespace IXRONIA
+{
+    public interface ArticleCalculation
+    {
+    }
+}

@@ -1,0 +1,4 @@
+namespace IXRONIA {
+	public interface Basket {
+	}
+}
