@@ -5,7 +5,7 @@ namespace IXRONIA {
 
 	[ComImport]
 	[Guid("2A7F4D1B-4776-43E1-B4C6-418FD766EF16")]
-	[TypeLibType((TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual))]
+	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
 	public interface Basket6 : Basket5 {
 		[DispId(1)]
 		BasketItem TopFolder {

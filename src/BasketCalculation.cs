@@ -2,7 +2,7 @@ namespace IXRONIA {
     using System.Runtime.InteropServices;
     
     
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Runtime.InteropServices.GuidAttribute("5B325BD4-7B9E-4F75-80CF-92D6A898B025")]
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     public interface BasketCalculation {

@@ -3,7 +3,7 @@ namespace IXRONIA {
     
     
     [global::System.Reflection.DefaultMemberAttribute("Name")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Runtime.InteropServices.GuidAttribute("D81EFCB6-98C0-4DF9-AA23-5EC109563DE1")]
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     public interface BasketColumn {

@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 
 namespace IXRONIA
 {
-    [ComImport, Guid("019AF016-7CAF-43F9-97C0-8DF65866648F"), TypeLibType((short)4160), DefaultMember("ViewName")]
+    [ComImport, Guid("019AF016-7CAF-43F9-97C0-8DF65866648F"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), DefaultMember("ViewName")]
     public interface BasketViewConfig3 : BasketViewConfig2
     {
         [DispId(0)]
@@ -21,22 +21,22 @@ namespace IXRONIA
         bool ViewConfigEditable { [MethodImpl(MethodImplOptions.InternalCall), DispId(3)] get; }
 
         [DispId(4)]
-        ViewDisplayMode DisplayMode { [MethodImpl(MethodImplOptions.InternalCall), DispId(4), TypeLibFunc((short)64)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(4), TypeLibFunc((short)64)] [param: In] set; }
+        ViewDisplayMode DisplayMode { [MethodImpl(MethodImplOptions.InternalCall), DispId(4), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(4), TypeLibFunc(TypeLibFuncFlags.FHidden)] [param: In] set; }
 
         [DispId(5)]
         bool ExpandGroups { [MethodImpl(MethodImplOptions.InternalCall), DispId(5)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(5)] [param: In] set; }
 
         [DispId(6)]
-        bool ExpandPlanningFolders { [MethodImpl(MethodImplOptions.InternalCall), DispId(6), TypeLibFunc((short)64)] get; [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short)64), DispId(6)] [param: In] set; }
+        bool ExpandPlanningFolders { [MethodImpl(MethodImplOptions.InternalCall), DispId(6), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(6)] [param: In] set; }
 
         [DispId(7)]
-        bool ExpandBasketFolders { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short)64), DispId(7)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(7), TypeLibFunc((short)64)] [param: In] set; }
+        bool ExpandBasketFolders { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(7)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(7), TypeLibFunc(TypeLibFuncFlags.FHidden)] [param: In] set; }
 
         [DispId(8)]
-        bool ExpandPartialPlannings { [MethodImpl(MethodImplOptions.InternalCall), DispId(8), TypeLibFunc((short)64)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(8), TypeLibFunc((short)64)] [param: In] set; }
+        bool ExpandPartialPlannings { [MethodImpl(MethodImplOptions.InternalCall), DispId(8), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(8), TypeLibFunc(TypeLibFuncFlags.FHidden)] [param: In] set; }
 
         [DispId(9)]
-        bool ExpandAggregates { [MethodImpl(MethodImplOptions.InternalCall), DispId(9), TypeLibFunc((short)64)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(9), TypeLibFunc((short)64)] [param: In] set; }
+        bool ExpandAggregates { [MethodImpl(MethodImplOptions.InternalCall), DispId(9), TypeLibFunc(TypeLibFuncFlags.FHidden)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(9), TypeLibFunc(TypeLibFuncFlags.FHidden)] [param: In] set; }
 
         [DispId(10)]
         bool AutoColumnWidth { [MethodImpl(MethodImplOptions.InternalCall), DispId(10)] get; [MethodImpl(MethodImplOptions.InternalCall), DispId(10)] [param: In] set; }

@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 
 namespace IXRONIA
 {
-    [ComImport, Guid("29ACD0DA-D42A-4163-8FF3-4B06BB55E9D6"), TypeLibType((short)4160), DefaultMember("Label")]
+    [ComImport, Guid("29ACD0DA-D42A-4163-8FF3-4B06BB55E9D6"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), DefaultMember("Label")]
     public interface BasketViewItem
     {
         [DispId(0)]

@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 
 namespace IXRONIA
 {
-    [ComImport, Guid("4415FF23-4F74-400F-8CA4-6DC51EE7143E"), DefaultMember("Label"), TypeLibType((short)4160)]
+    [ComImport, Guid("4415FF23-4F74-400F-8CA4-6DC51EE7143E"), DefaultMember("Label"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface BasketViewItem2 : BasketViewItem
     {
         [DispId(0)]

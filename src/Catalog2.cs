@@ -5,7 +5,7 @@ namespace IXRONIA
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, DefaultMember("VersionedName"), TypeLibType((short) 0x1040), Guid("161061C8-2EEB-4E22-ACBB-C29491981B14")]
+    [ComImport, DefaultMember("VersionedName"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("161061C8-2EEB-4E22-ACBB-C29491981B14")]
     public interface Catalog2 : Catalog
     {
         [DispId(0)]

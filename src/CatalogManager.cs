@@ -4,7 +4,7 @@ namespace IXRONIA
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("EA974A9E-6810-48FE-961F-7471988BDC12"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("EA974A9E-6810-48FE-961F-7471988BDC12"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface CatalogManager
     {
         [DispId(1)]

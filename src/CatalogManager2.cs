@@ -4,7 +4,7 @@ namespace IXRONIA
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType((short) 0x1040), Guid("55DF965B-EAFA-4CC5-B121-538D6F6542BA")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("55DF965B-EAFA-4CC5-B121-538D6F6542BA")]
     public interface CatalogManager2 : CatalogManager
     {
         [DispId(1)]
@@ -17,7 +17,7 @@ namespace IXRONIA
         PDBNode LookupArticle([In, MarshalAs(UnmanagedType.BStr)] string pManuId, [MarshalAs(UnmanagedType.BStr), In] string pSeriesId, [MarshalAs(UnmanagedType.BStr), In] string pBaseArtNr, [MarshalAs(UnmanagedType.BStr), In] string pVarCode, [MarshalAs(UnmanagedType.Interface)] out Catalog pCatalog);
         [DispId(2)]
         bool UserCatalogsAvailable { [DispId(2), MethodImpl(MethodImplOptions.InternalCall)] get; }
-        [DispId(0x103), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40)]
+        [DispId(0x103), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         Catalog CreateUserCatalog([MarshalAs(UnmanagedType.IUnknown), In] object pHooks);
         [DispId(0x104), MethodImpl(MethodImplOptions.InternalCall)]

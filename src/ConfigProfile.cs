@@ -5,7 +5,7 @@ namespace IXRONIA
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType((short) 0x1040), Guid("CF9772DD-89AB-4050-833E-A1BB1EAE0787"), DefaultMember("Name")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("CF9772DD-89AB-4050-833E-A1BB1EAE0787"), DefaultMember("Name")]
     public interface ConfigProfile
     {
         [DispId(0)]
@@ -15,11 +15,11 @@ namespace IXRONIA
         [DispId(2)]
         string Comment { [DispId(2), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(2), MethodImpl(MethodImplOptions.InternalCall)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
         [DispId(3)]
-        string ImportPath { [TypeLibFunc(0x40), DispId(3), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        string ImportPath { [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(3), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
         [DispId(4)]
-        bool ImportedByReference { [TypeLibFunc(0x40), DispId(4), MethodImpl(MethodImplOptions.InternalCall)] get; }
+        bool ImportedByReference { [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(4), MethodImpl(MethodImplOptions.InternalCall)] get; }
         [DispId(5)]
-        bool ReadOnly { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(5)] get; }
+        bool ReadOnly { [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(5)] get; }
         [DispId(6)]
         bool Active { [DispId(6), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(6), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
         [DispId(7)]

@@ -4,7 +4,7 @@ namespace IXRONIA
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("841D2106-5D3D-4C0A-95D0-A3E3401A0243"), ComImport, TypeLibType((short) 0x1040)]
+    [Guid("841D2106-5D3D-4C0A-95D0-A3E3401A0243"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ConfigProfileManager
     {
         [DispId(1)]
@@ -17,7 +17,7 @@ namespace IXRONIA
         [DispId(0x102), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         ConfigProfile NewProfile([MarshalAs(UnmanagedType.BStr), In] string pName, [MarshalAs(UnmanagedType.BStr), In] string pComment);
-        [DispId(0x103), TypeLibFunc(0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x103), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         void ExportProfiles([MarshalAs(UnmanagedType.Struct), In] object pProfIds, [In, MarshalAs(UnmanagedType.BStr)] string pPath, [In] ConfigProfileManagerFlags pFlags);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(260)]
         [return: MarshalAs(UnmanagedType.Struct)]

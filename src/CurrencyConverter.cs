@@ -4,7 +4,7 @@ namespace IXRONIA
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType((short) 0x1040), Guid("36E23123-26D8-4071-8572-6C78D3BA2141")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("36E23123-26D8-4071-8572-6C78D3BA2141")]
     public interface CurrencyConverter
     {
         [DispId(1)]

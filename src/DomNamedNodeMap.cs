@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 namespace IXRONIA
 {
 
-	[TypeLibType(((short)4160))]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[Guid("2A865F8C-9593-459E-8014-6A5062F4F1BB")]
 	[ComImport()]
 	public interface DomNamedNodeMap

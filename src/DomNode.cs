@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 namespace IXRONIA
 {
 
-	[TypeLibType(((short)4160))]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[Guid("7C8D3F8B-5A82-97CD-A4D5-9507D87A2618")]
 	[ComImport()]
 	public interface DomNode

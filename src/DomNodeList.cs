@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 namespace IXRONIA
 {
 
-	[TypeLibType(((short)4160))]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[Guid("29613E11-8A36-4BC6-9AC7-55E39BD9EC49")]
 	[ComImport()]
 	public interface DomNodeList

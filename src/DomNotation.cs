@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 namespace IXRONIA
 {
 
-	[TypeLibType(((short)4160))]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[Guid("811D601F-9CC3-467E-8453-42A5E462301B")]
 	[ComImport()]
 	public interface DomNotation

@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 namespace IXRONIA
 {
 
-	[TypeLibType(((short)4160))]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[Guid("EDB63B2E-211F-4FDC-BEEA-7BCD33F690BB")]
 	[ComImport()]
 	public interface DomProcessingInstruction

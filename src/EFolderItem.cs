@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 namespace IXRONIA
 {
 
-	[TypeLibType(((short)4160))]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[Guid("F0E61576-AD1D-465F-9EFA-84117CF5165F")]
 	[DefaultMember("Name")]
 	[ComImport()]

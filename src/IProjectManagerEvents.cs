@@ -6,7 +6,7 @@ namespace IXRONIA
   /// <summary>
   /// Event interface definition for ProjectManager2 object.
   /// </summary>
-  [TypeLibType(((short)(4160)))]
+  [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
   [Guid("87F0D809-2CE5-4C4A-BF01-015C7B887A64")]
   [ComImport()]
   public interface IProjectManagerEvents

@@ -6,7 +6,7 @@ namespace IXRONIA
   /// <summary>
   /// Event interface definition for ProjectManager2 object.
   /// </summary>
-  [TypeLibType(((short)(4160)))]
+  [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
   [Guid("7947AE3D-EE2F-4255-B407-5857F22B8F44")]
   [ComImport()]
   public interface IProjectManagerEvents2 : IProjectManagerEvents

@@ -6,7 +6,7 @@ namespace IXRONIA
   /// <summary>
   /// Event interface definition for ProjectManager3 object.
   /// </summary>
-  [TypeLibType(((short)(4160)))]
+  [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
   [Guid("E29C09BF-2A28-4227-B221-7D198717265F")]
   [ComImport()]
   public interface IProjectManagerEvents3 : IProjectManagerEvents2

@@ -7,7 +7,7 @@ namespace IXRONIA
   /// Arguments for item digest cache.
   /// </summary>
   [Guid("7A266614-6989-4E67-A028-C6F852F6618F")]
-  [TypeLibType(((short)(4160)))]
+  [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
   [ComImport()]
   public interface ItemDigestCache
   {

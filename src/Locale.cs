@@ -7,7 +7,7 @@ namespace IXRONIA
   /// <summary>
   /// Language codes
   /// </summary>
-  [TypeLibType(((short)(4160)))]
+  [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
   [Guid("9E3BD2E1-F8B6-4FEF-9F17-06AD4E329200")]
   [ComImport()]
   [DefaultMember("Name")]

@@ -7,8 +7,8 @@ namespace IXRONIA
   /// <summary>
   /// Locale class.
   /// </summary>
-  [ClassInterface((short)(0))]
-  [TypeLibType(((short)(2)))]
+  [ClassInterface(ClassInterfaceType.None)]
+  [TypeLibType(TypeLibTypeFlags.FCanCreate)]
   [DefaultMember("Name")]
   [Guid("12D99F69-883E-4560-8869-B28A7BC1F1A8")]
   [ComSourceInterfaces("IXRONIA.LocaleEvents\0\0")]

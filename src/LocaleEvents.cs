@@ -7,8 +7,8 @@ namespace IXRONIA
   /// <summary>
   /// Locale change events.
   /// </summary>
-  [InterfaceType((short)(2))]
-  [TypeLibType(((short)(4096)))]
+  [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+  [TypeLibType(TypeLibTypeFlags.FDispatchable)]
   [Guid("77433E4D-0338-4328-A0D1-E07CFA979660")]
   [ComImport()]
   public interface LocaleEvents

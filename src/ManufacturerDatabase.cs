@@ -7,7 +7,7 @@ namespace IXRONIA
   /// The manufacturer database contains all information about the 
   /// context of EDI (Electronic Data Interchange).
   /// </summary>
-  [TypeLibType(((short)(4160)))]
+  [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
   [Guid("BB0AD470-F5B5-43D6-98EE-1AB5493C4D0B")]
   [ComImport()]
   public interface ManufacturerDatabase
@@ -21,7 +21,7 @@ namespace IXRONIA
     /// registry.
     /// </summary>
     [DispId(257)]
-    [TypeLibFunc(((short)(64)))]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     void Initialize([In, MarshalAs(UnmanagedType.IUnknown)] object pApp, [In] int pFlags);
     
     /// <summary>

@@ -8,7 +8,7 @@ namespace IXRONIA
   /// <summary>
   /// Meta-data for accessing the information of a manufacturer.
   /// </summary>
-  [TypeLibType(((short)(4160)))]
+  [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
   [DefaultMember("ManufacturerId")]
   [Guid("F9E8789B-2FEC-4CB8-98B6-20E760A19869")]
   [ComImport()]

@@ -3,7 +3,7 @@ namespace IXRONIA {
     
     [System.Runtime.InteropServices.GuidAttribute("8849220C-E6D2-45CE-80B0-822D1B136136")]
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface ObjView3DSetup {
         
         [System.Runtime.InteropServices.DispIdAttribute(1)]

@@ -3,7 +3,7 @@ namespace IXRONIA {
     
     [System.Runtime.InteropServices.GuidAttribute("66A62077-A114-4E89-AD95-370EF8079760")]
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Reflection.DefaultMemberAttribute("ArticleNumber")]
     public interface PDBNode {
         

@@ -9,12 +9,12 @@ namespace IXRONIA
         [DispId(1)]
         object Packages { [DispId(1), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Struct)] get; }
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x101)] [return: MarshalAs(UnmanagedType.Interface)] Package GetPackage([In, MarshalAs(UnmanagedType.BStr)] string pPkgName);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x102), TypeLibFunc((short) 0x40)] void SetActiveContext([In, MarshalAs(UnmanagedType.BStr)] string pPkgName);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x102), TypeLibFunc(TypeLibFuncFlags.FHidden)] void SetActiveContext([In, MarshalAs(UnmanagedType.BStr)] string pPkgName);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x103)] [return: MarshalAs(UnmanagedType.BStr)] string GetManufacturerName([In, MarshalAs(UnmanagedType.BStr)] string pManuId);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(260)] [return: MarshalAs(UnmanagedType.BStr)] string GetSeriesName([In, MarshalAs(UnmanagedType.BStr)] string pManuId, [In, MarshalAs(UnmanagedType.BStr)] string pSeriesId);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x105)] IXRONIA.ProductDBType GetProductDBType([In, MarshalAs(UnmanagedType.BStr)] string pPkgName);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x106)] [return: MarshalAs(UnmanagedType.Interface)] ManufacturerInfo GetManufacturerInfo([In, MarshalAs(UnmanagedType.BStr)] string pManuId);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0x107)] void SetManufacturerDatabase([In, MarshalAs(UnmanagedType.Interface)] IXRONIA.ManufacturerDatabase pManuDB);
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x107)] void SetManufacturerDatabase([In, MarshalAs(UnmanagedType.Interface)] IXRONIA.ManufacturerDatabase pManuDB);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x108)] [return: MarshalAs(UnmanagedType.Interface)] ManufacturerDatabase GetManufacturerDatabase();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x109)] [return: MarshalAs(UnmanagedType.Struct)] object GetManufacturerIds([In] int pPkgTypeMask);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x10a)] [return: MarshalAs(UnmanagedType.Struct)] object GetSeriesIds([In, MarshalAs(UnmanagedType.BStr)] string pManuId, [In] int pPkgTypeMask);
