@@ -95,85 +95,85 @@ namespace IXRONIA
         // Summary:
         //     This method is called from the connection point and raises the event UpdateItem(Guid,
         //     Flags).
-        public void UpdateItem(string a, int b)
+        public void UpdateItem(string pGuid, int pFlags)
         {
             if (m_UpdateItemDelegate != null)
             {
-                m_UpdateItemDelegate(a, b);
+                m_UpdateItemDelegate(pGuid, pFlags);
             }
         }
 
         // Summary:
         //     This method is called from the connection point and raises the event UpdatePositionNumbers(Items).
-        public void UpdatePositionNumbers(object a)
+        public void UpdatePositionNumbers(object pItems)
         {
             if (m_UpdatePositionNumbersDelegate != null)
             {
-                m_UpdatePositionNumbersDelegate(a);
+                m_UpdatePositionNumbersDelegate(pItems);
             }
         }
 
         // Summary:
         //     This method is called from the connection point and raises the event AddTreeItem(PosNr,
         //     Folderguid, Lvguid).
-        public void AddTreeItem(string a, string b, string c)
+        public void AddTreeItem(string pPosNr, string pFolderguid, string pLvguid)
         {
             if (m_AddTreeItemDelegate != null)
             {
-                m_AddTreeItemDelegate(a, b, c);
+                m_AddTreeItemDelegate(pPosNr, pFolderguid, pLvguid);
             }
         }
 
         // Summary:
         //     This method is called from the connection point and raises the event RemoveTreeItem(PosNr).
-        public void RemoveTreeItem(string a)
+        public void RemoveTreeItem(string pPosNr)
         {
             if (m_RemoveTreeItemDelegate != null)
             {
-                m_RemoveTreeItemDelegate(a);
+                m_RemoveTreeItemDelegate(pPosNr);
             }
         }
 
         // Summary:
         //     This method is called from the connection point and raises the event MoveTreeItem(PosNr,
         //     OldfolderGuid, NewfolderGuid).
-        public void MoveTreeItem(string a, string b, string c)
+        public void MoveTreeItem(string pPosNr, string pOldfolderGuid, string pNewfolderGuid)
         {
             if (m_MoveTreeItemDelegate != null)
             {
-                m_MoveTreeItemDelegate(a, b, c);
+                m_MoveTreeItemDelegate(pPosNr, pOldfolderGuid, pNewfolderGuid);
             }
         }
 
         // Summary:
         //     This method is called from the connection point and raises the event AddTableItem(PosNr,
         //     Lvguid).
-        public void AddTableItem(string a, string b)
+        public void AddTableItem(string pPosNr, string pLvguid)
         {
             if (m_AddTableItemDelegate != null)
             {
-                m_AddTableItemDelegate(a, b);
+                m_AddTableItemDelegate(pPosNr, pLvguid);
             }
         }
 
         // Summary:
         //     This method is called from the connection point and raises the event RemoveTableItem(PosNr).
-        public void RemoveTableItem(string a)
+        public void RemoveTableItem(string pPosNr)
         {
             if (m_RemoveTableItemDelegate != null)
             {
-                m_RemoveTableItemDelegate(a);
+                m_RemoveTableItemDelegate(pPosNr);
             }
         }
 
         // Summary:
         //     This method is called from the connection point and raises the event MoveTableItems(Items,
         //     newParentID).
-        public void MoveTableItems(object a, string b)
+        public void MoveTableItems(object pItems, string pNewParentID)
         {
             if (m_MoveTableItemsDelegate != null)
             {
-                m_MoveTableItemsDelegate(a, b);
+                m_MoveTableItemsDelegate(pItems, pNewParentID);
             }
         }
 

@@ -16,14 +16,12 @@ namespace IXRONIA {
         public void ProductDataLanguagesChanged() {
             if (m_ProductDataLanguagesChangedDelegate != null) {
                 m_ProductDataLanguagesChangedDelegate();
-                return;
             }
         }
 
         public void CatalogLanguagesChanged() {
             if (m_CatalogLanguagesChangedDelegate != null) {
                 m_CatalogLanguagesChangedDelegate();
-                return;
             }
         }
 

@@ -21,45 +21,39 @@ namespace IXRONIA {
 
         public int m_dwCookie;
 
-        public void ProjectLoaded(Project a) {
+        public void ProjectLoaded(Project pProject) {
             if (m_ProjectLoadedDelegate != null) {
-                m_ProjectLoadedDelegate(a);
-                return;
+                m_ProjectLoadedDelegate(pProject);
             }
         }
 
-        public void ProjectClosed(Project a) {
+        public void ProjectClosed(Project pProject) {
             if (m_ProjectClosedDelegate != null) {
-                m_ProjectClosedDelegate(a);
-                return;
+                m_ProjectClosedDelegate(pProject);
             }
         }
 
-        public void ProjectStateChanged(Project a) {
+        public void ProjectStateChanged(Project pProject) {
             if (m_ProjectStateChangedDelegate != null) {
-                m_ProjectStateChangedDelegate(a);
-                return;
+                m_ProjectStateChangedDelegate(pProject);
             }
         }
 
-        public void ProjectNameChanged(Project a) {
+        public void ProjectNameChanged(Project pProject) {
             if (m_ProjectNameChangedDelegate != null) {
-                m_ProjectNameChangedDelegate(a);
-                return;
+                m_ProjectNameChangedDelegate(pProject);
             }
         }
 
-        public void ProjectSaved(Project a) {
+        public void ProjectSaved(Project pProject) {
             if (m_ProjectSavedDelegate != null) {
-                m_ProjectSavedDelegate(a);
-                return;
+                m_ProjectSavedDelegate(pProject);
             }
         }
 
-        public void ProjectAboutToBeSaved(Project a) {
+        public void ProjectAboutToBeSaved(Project pProject) {
             if (m_ProjectAboutToBeSavedDelegate != null) {
-                m_ProjectAboutToBeSavedDelegate(a);
-                return;
+                m_ProjectAboutToBeSavedDelegate(pProject);
             }
         }
 

@@ -40,51 +40,51 @@ namespace IXRONIA
 
         // Summary:
         //     This method is called from the connection point and raises the event ProjectLoaded(Project).
-        public void ProjectLoaded(Project a)
+        public void ProjectLoaded(Project pProject)
         {
             if (m_ProjectLoadedDelegate != null)
             {
-                m_ProjectLoadedDelegate(a);
+                m_ProjectLoadedDelegate(pProject);
             }
         }
 
         // Summary:
         //     This method is called from the connection point and raises the event ProjectClosed(Project).
-        public void ProjectClosed(Project a)
+        public void ProjectClosed(Project pProject)
         {
             if (m_ProjectClosedDelegate != null)
             {
-                m_ProjectClosedDelegate(a);
+                m_ProjectClosedDelegate(pProject);
             }
         }
 
         // Summary:
         //     This method is called from the connection point and raises the event ProjectStateChanged(Project).
-        public void ProjectStateChanged(Project a)
+        public void ProjectStateChanged(Project pProject)
         {
             if (m_ProjectStateChangedDelegate != null)
             {
-                m_ProjectStateChangedDelegate(a);
+                m_ProjectStateChangedDelegate(pProject);
             }
         }
 
         // Summary:
         //     This method is called from the connection point and raises the event ProjectNameChanged(Project).
-        public void ProjectNameChanged(Project a)
+        public void ProjectNameChanged(Project pProject)
         {
             if (m_ProjectNameChangedDelegate != null)
             {
-                m_ProjectNameChangedDelegate(a);
+                m_ProjectNameChangedDelegate(pProject);
             }
         }
 
         // Summary:
         //     This method is called from the connection point and raises the event ProjectSaved(Project).
-        public void ProjectSaved(Project a)
+        public void ProjectSaved(Project pProject)
         {
             if (m_ProjectSavedDelegate != null)
             {
-                m_ProjectSavedDelegate(a);
+                m_ProjectSavedDelegate(pProject);
             }
         }
 

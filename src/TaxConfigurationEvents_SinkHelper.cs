@@ -11,21 +11,19 @@ namespace IXRONIA
 
         public int m_dwCookie;
 
-        public void CurrentTaxSchemeChanged(string a)
+        public void CurrentTaxSchemeChanged(string pSchemeId)
         {
             if (m_CurrentTaxSchemeChangedDelegate != null)
             {
-                m_CurrentTaxSchemeChangedDelegate(a);
-                return;
+                m_CurrentTaxSchemeChangedDelegate(pSchemeId);
             }
         }
 
-        public void TaxRateChanged(string a, string b, string c, decimal d)
+        public void TaxRateChanged(string pSchemeId, string pTypeId, string pCategoryId, decimal pNewRate)
         {
             if (m_TaxRateChangedDelegate != null)
             {
-                m_TaxRateChangedDelegate(a, b, c, d);
-                return;
+                m_TaxRateChangedDelegate(pSchemeId, pTypeId, pCategoryId, pNewRate);
             }
         }
 

@@ -29,22 +29,22 @@ namespace IXRONIA
         // Summary:
         //     This method is called from the connection point and raises the event TextVisibilityChanged(Struct,
         //     Text).
-        public void TextVisibilityChanged(object a, string b)
+        public void TextVisibilityChanged(object pItem, string pTextId)
         {
             if (m_TextVisibilityChangedDelegate != null)
             {
-                m_TextVisibilityChangedDelegate(a, b);
+                m_TextVisibilityChangedDelegate(pItem, pTextId);
             }
         }
 
         // Summary:
         //     This method is called from the connection point and raises the event TextChanged(Struct,
         //     Text, CursorPos).
-        public void TextChanged(object a, string b, string c)
+        public void TextChanged(object pItem, string pTextId, string pLang)
         {
             if (m_TextChangedDelegate != null)
             {
-                m_TextChangedDelegate(a, b, c);
+                m_TextChangedDelegate(pItem, pTextId, pLang);
             }
         }
 
