@@ -3,7 +3,7 @@ namespace IXRONIA
 using System.Runtime.InteropServices;
 
 /// <summary>
-/// New interface to get the System.Reflection.Module or COM interface from an IxroNiaProxy.
+/// New interface to get the System.Reflection.Module or COM interface from an IXRONIA proxy.
 /// </summary>
 [ComImport, GuidAttribute("08C2F37D-B34D-4195-A330-E1A7B268DCDC"),
  InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]

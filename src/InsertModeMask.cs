@@ -1,6 +1,5 @@
 namespace IXRONIA
 {
-  
   /// <summary>
   /// There are a number of special modes of inserting positions into 
   /// projects.
@@ -31,7 +30,7 @@ namespace IXRONIA
     
     /// <summary>
     /// One should not associate an article. Only the position marked 
-    /// with IMF_MEnhODCALL is relevant.
+    /// with imfMethodcall is relevant.
     /// </summary>
     imfPartdesign = 0x10,
     

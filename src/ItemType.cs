@@ -1,6 +1,5 @@
 namespace IXRONIA
 {
-  
   /// <summary>
   /// The type of an item object.
   /// </summary>

@@ -1,6 +1,5 @@
 namespace IXRONIA
 {
-  
   /// <summary>
   /// Flags used by message boxes.
   /// </summary>

@@ -1,6 +1,5 @@
 namespace IXRONIA
 {
-  
   /// <summary>
   /// Open mode flags used by ManuDb.
   /// </summary>

@@ -1,6 +1,5 @@
 namespace IXRONIA
 {
-
     public enum PkgCategory
     {
         pcBuilding = 2,

@@ -1,6 +1,5 @@
 namespace IXRONIA
 {
-
     public enum PkgType
     {
         ptAcMaterial = 4,

@@ -1,6 +1,5 @@
 namespace IXRONIA
 {
-
     public enum ProductDBType
     {
         pdtEPDF = 2,
