@@ -5,7 +5,7 @@ namespace IXRONIA {
     
     
     /// <summary>
-    /// Interop type library wrapper for interface Calculation
+    /// Interop type library wrapper for interface Calculation2
     /// </summary>
     [Guid("DD3FE7D7-B8CC-486F-9516-EA1A9A7CC359")]
     [ComImport()]

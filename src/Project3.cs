@@ -6,7 +6,7 @@ namespace IXRONIA {
     
     
     /// <summary>
-    /// Interop type library wrapper for interface Project
+    /// Interop type library wrapper for interface Project3
     /// </summary>
     [Guid("5B12C738-AFF5-4E24-ABEB-5AE49D98D5C5")]
     [ComImport()]
